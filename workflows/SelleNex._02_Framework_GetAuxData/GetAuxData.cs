@@ -1,0 +1,6 @@
+namespace SelleNex._02_Framework
+{
+    public class GetAuxData : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SelleNex._02_Framework
+{
+    public class GetProjectName : System.Activities.Activity
+    {
+    }
+}

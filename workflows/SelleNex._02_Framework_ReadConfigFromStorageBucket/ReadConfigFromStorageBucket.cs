@@ -1,0 +1,6 @@
+namespace SelleNex._02_Framework
+{
+    public class ReadConfigFromStorageBucket : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SelleNex._05_Workflows
+{
+    public class PostponeQueueItems : System.Activities.Activity
+    {
+    }
+}

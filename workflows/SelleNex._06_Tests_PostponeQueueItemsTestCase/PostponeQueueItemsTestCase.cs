@@ -1,0 +1,6 @@
+namespace SelleNex._06_Tests
+{
+    public class PostponeQueueItemsTestCase : System.Activities.Activity
+    {
+    }
+}

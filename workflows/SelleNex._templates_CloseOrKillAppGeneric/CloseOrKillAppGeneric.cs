@@ -1,0 +1,6 @@
+namespace SelleNex._templates
+{
+    public class CloseOrKillAppGeneric : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SelleNex._templates
+{
+    public class LoginSap740Desktop : System.Activities.Activity
+    {
+    }
+}

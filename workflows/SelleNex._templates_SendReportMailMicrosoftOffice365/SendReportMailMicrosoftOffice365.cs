@@ -1,0 +1,6 @@
+namespace SelleNex._templates
+{
+    public class SendReportMailMicrosoftOffice365 : System.Activities.Activity
+    {
+    }
+}

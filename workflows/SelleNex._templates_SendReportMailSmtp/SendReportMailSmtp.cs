@@ -1,0 +1,6 @@
+namespace SelleNex._templates
+{
+    public class SendReportMailSmtp : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SelleNex
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
